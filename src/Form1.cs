@@ -60,8 +60,7 @@ namespace DersBOT
             guncelsaniye = DateTime.Now.Second.ToString();
 
             // DayOfWeek.ToString returns the English enum name regardless of culture, so the
-            // checks below can match fixed English names. Saturday and Sunday have no Turkish
-            // mapping and stay in English.
+            // checks below can match fixed English names.
             gunlabel.Text = gun.ToString();
             if (gunlabel.Text == "Monday")
             {
@@ -82,6 +81,14 @@ namespace DersBOT
             if (gunlabel.Text == "Friday")
             {
                 gunlabel.Text = "Cuma";
+            }
+            if (gunlabel.Text == "Saturday")
+            {
+                gunlabel.Text = "Cumartesi";
+            }
+            if (gunlabel.Text == "Sunday")
+            {
+                gunlabel.Text = "Pazar";
             }
             // The minute label's text changes only when the minute value changes, so the countdown
             // handler runs once per minute rather than once per tick.
