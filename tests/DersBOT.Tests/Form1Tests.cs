@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DersBOT;
+using Xunit;
+
+namespace DersBOT.Tests
+{
+    // Form1's fields and handlers are private: the tests reach them by reflection, as the timers
+    // and buttons would.
+    public class Form1Tests
+    {
+        static readonly string[] gunler = { "Pazartesi", "Salı", "Çarşamba", "Perşembe", "Cuma", "Cumartesi", "Pazar" };
+
+        static FieldInfo Alan(string ad)
+        {
+            return typeof(Form1).GetField(ad, BindingFlags.Instance | BindingFlags.NonPublic);
+        }
+
+        static T Oku<T>(Form1 form, string ad)
+        {
+            return (T)Alan(ad).GetValue(form);
+        }
+
+        static void Cagir(Form1 form, string ad)
+        {
+            MethodInfo metot = typeof(Form1).GetMethod(ad, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            metot.Invoke(form, metot.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
+        }
+
+        // Sets the clock as guncelle() does (fields, then the minute label), then runs uyarı() as timer2 does.
+        static void Saat(Form1 form, DayOfWeek gun, string saat, string dakika)
+        {
+            Alan("gun").SetValue(form, gun);
+            Alan("guncelsaat").SetValue(form, saat);
+            Alan("gunceldakika").SetValue(form, dakika);
+            Alan("guncelsaniye").SetValue(form, "0");
+            Oku<Label>(form, "dakikalabel").Text = dakika;
+            Cagir(form, "uyarı");
+        }
+
+        [Fact]
+        public void Acilis_BaslikSimgeVeBaslangicDegerleri()
+        {
+            using (Form1 form = new Form1())
+            {
+                Assert.Equal("DersBOT [BETA]", form.Text);
+                Assert.NotNull(form.Icon);
+                Assert.Equal("-", Oku<Label>(form, "gunlabel").Text);
+                Assert.Equal("35", Oku<Label>(form, "dersbitim").Text);
+                Assert.Equal("BAŞLAT!", Oku<Button>(form, "butonbaslat").Text);
+                Assert.Equal("DURDUR!", Oku<Button>(form, "butondurdur").Text);
+            }
+        }
+
+        [Fact]
+        public void Baslat_SaatiTurkceGunleGosterir()
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                Oku<Button>(form, "butonbaslat").PerformClick();
+                DateTime once = DateTime.Now;
+                Cagir(form, "timer1_Tick");
+                DateTime sonra = DateTime.Now;
+
+                Assert.Equal(gunler[((int)once.DayOfWeek + 6) % 7], Oku<Label>(form, "gunlabel").Text);
+                Assert.Contains(Oku<Label>(form, "saatlabel").Text, new[] { once.Hour.ToString(), sonra.Hour.ToString() });
+                Assert.Contains(Oku<Label>(form, "dakikalabel").Text, new[] { once.Minute.ToString(), sonra.Minute.ToString() });
+                Assert.Contains(Oku<Label>(form, "saniyelabel").Text, new[] { once.Second.ToString(), sonra.Second.ToString() });
+            }
+        }
+
+        [Fact]
+        public void Durdur_YenilemeyiDurdururVeSayaciSifirlar()
+        {
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                Oku<Button>(form, "butonbaslat").PerformClick();
+                Saat(form, DayOfWeek.Saturday, "8", "59");
+                Oku<Label>(form, "dakikalabel").Text = "0";
+
+                Oku<Button>(form, "butondurdur").PerformClick();
+                Oku<Label>(form, "saniyelabel").Text = "x";
+                Cagir(form, "timer1_Tick");
+                Cagir(form, "timer3_Tick");
+
+                Assert.Equal("x", Oku<Label>(form, "saniyelabel").Text);
+                Assert.Equal("35", Oku<Label>(form, "dersbitim").Text);
+                Assert.False(Oku<Timer>(form, "timer3").Enabled);
+            }
+        }
+    }
+}
