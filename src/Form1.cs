@@ -207,14 +207,7 @@ namespace DersBOT
                 timer3.Enabled = true;
                 altan = true;
             }
-            // At 15:10 timer3 is enabled but altan is left unchanged, unlike the other entries in
-            // this list.
             if (guncelsaat == "15" && gunceldakika == "10" && guncelsaniye == "0")
-            {
-                timer3.Start();
-                timer3.Enabled = true;
-            }
-            if (guncelsaat == "15" && gunceldakika == "25" && guncelsaniye == "0")
             {
                 timer3.Stop();
                 timer3.Enabled = false;
@@ -222,19 +215,25 @@ namespace DersBOT
                 dersgg = 35;
                 altan = false;
             }
-            if (guncelsaat == "16" && gunceldakika == "0" && guncelsaniye == "0")
+            if (guncelsaat == "15" && gunceldakika == "25" && guncelsaniye == "0")
             {
                 timer3.Start();
                 timer3.Enabled = true;
                 altan = true;
             }
-            if (guncelsaat == "16" && gunceldakika == "15" && guncelsaniye == "0")
+            if (guncelsaat == "16" && gunceldakika == "0" && guncelsaniye == "0")
             {
                 timer3.Stop();
                 timer3.Enabled = false;
                 dersbitim.Text = "35";
                 dersgg = 35;
                 altan = false;
+            }
+            if (guncelsaat == "16" && gunceldakika == "15" && guncelsaniye == "0")
+            {
+                timer3.Start();
+                timer3.Enabled = true;
+                altan = true;
             }
             // At the end of the school day, the countdown is stopped and reset in the same way as
             // at a break.

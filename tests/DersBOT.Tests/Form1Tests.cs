@@ -93,5 +93,28 @@ namespace DersBOT.Tests
                 Assert.False(Oku<Timer>(form, "timer3").Enabled);
             }
         }
+
+        [Fact]
+        public void DersSayaci_DersteAzalirTenefusteDurur()
+        {
+            using (Form1 form = new Form1())
+            {
+                // The countdown entries run on every day; on Saturday no message box opens.
+                Saat(form, DayOfWeek.Saturday, "14", "35");
+                Saat(form, DayOfWeek.Saturday, "14", "36");
+                Cagir(form, "timer3_Tick");
+                Assert.Equal("34", Oku<Label>(form, "dersbitim").Text);
+
+                Saat(form, DayOfWeek.Saturday, "15", "10");
+                Saat(form, DayOfWeek.Saturday, "15", "11");
+                Assert.Equal("35", Oku<Label>(form, "dersbitim").Text);
+                Assert.False(Oku<Timer>(form, "timer3").Enabled);
+
+                Saat(form, DayOfWeek.Saturday, "15", "25");
+                Saat(form, DayOfWeek.Saturday, "15", "26");
+                Cagir(form, "timer3_Tick");
+                Assert.Equal("34", Oku<Label>(form, "dersbitim").Text);
+            }
+        }
     }
 }
