@@ -246,11 +246,11 @@ namespace DersBOT
                 altan = false;
             }
 
-            // The player is rebuilt on every call and loads the wav from a fixed absolute path.
+            // The player is rebuilt on every call and loads the wav from the program's own folder.
             // Play is asynchronous, so the bell keeps sounding while the message boxes below are
             // open.
             SoundPlayer zil = new SoundPlayer();
-            zil.SoundLocation = "C:\\Users\\kullanici\\Desktop\\meb_okul_zili.wav";
+            zil.SoundLocation = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "meb_okul_zili.wav");
 
             // Each weekday block holds that day's timetable. Each block sets the same times as the
             // countdown list above, so a change to one schedule time must be made in both places.
@@ -389,7 +389,7 @@ namespace DersBOT
 
             if (gun.ToString() == "Tuesday")
             {
-                zil.SoundLocation = "C:\\Users\\kullanici\\Desktop\\meb_okul_zili.wav";
+                zil.SoundLocation = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "meb_okul_zili.wav");
 
                 if (guncelsaat == "8" && gunceldakika == "50" && guncelsaniye == "0")
                 {
@@ -518,7 +518,7 @@ namespace DersBOT
 
             if (gun.ToString() == "Wednesday")
             {
-                zil.SoundLocation = "C:\\Users\\kullanici\\Desktop\\meb_okul_zili.wav";
+                zil.SoundLocation = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "meb_okul_zili.wav");
 
                 if (guncelsaat == "8" && gunceldakika == "50" && guncelsaniye == "0")
                 {
@@ -647,7 +647,7 @@ namespace DersBOT
 
             if (gun.ToString() == "Thursday")
             {
-                zil.SoundLocation = "C:\\Users\\kullanici\\Desktop\\meb_okul_zili.wav";
+                zil.SoundLocation = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "meb_okul_zili.wav");
 
                 if (guncelsaat == "8" && gunceldakika == "50" && guncelsaniye == "0")
                 {
@@ -776,7 +776,7 @@ namespace DersBOT
 
             if (gun.ToString() == "Friday")
             {
-                zil.SoundLocation = "C:\\Users\\kullanici\\Desktop\\meb_okul_zili.wav";
+                zil.SoundLocation = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "meb_okul_zili.wav");
 
                 if (guncelsaat == "8" && gunceldakika == "50" && guncelsaniye == "0")
                 {

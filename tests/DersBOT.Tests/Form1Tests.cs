@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -92,6 +93,44 @@ namespace DersBOT.Tests
                 Assert.Equal("35", Oku<Label>(form, "dersbitim").Text);
                 Assert.False(Oku<Timer>(form, "timer3").Enabled);
             }
+        }
+
+        [Fact]
+        public void Zil_HaftaIciCalarVeUyarirHaftaSonuSusar()
+        {
+            List<string> basliklar = new List<string>();
+            // The test host swallows errors on the player's thread, so the bell counts as played
+            // only when the player has read the shipped file: its access time moves on.
+            string zil = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "meb_okul_zili.wav");
+            DateTime eski = new DateTime(2000, 1, 1, 0, 0, 0, DateTimeKind.Utc);
+            File.SetLastAccessTimeUtc(zil, eski);
+            using (Form1 form = new Form1())
+            using (Timer kapatici = new Timer { Interval = 300 })
+            {
+                // MessageBox.Show is modal: close each box that opens and keep its title.
+                kapatici.Tick += (s, e) =>
+                {
+                    foreach (Form kutu in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                    {
+                        basliklar.Add(kutu.Text);
+                        kutu.Close();
+                    }
+                };
+                kapatici.Start();
+
+                Saat(form, DayOfWeek.Saturday, "8", "59");
+                Assert.Empty(basliklar);
+                Assert.Equal("-", Oku<Label>(form, "sonraki_ders").Text);
+
+                Saat(form, DayOfWeek.Monday, "8", "59");
+                Assert.Equal(new[] { "DERS VAKTİ", "DERS ADI" }, basliklar);
+                Assert.Equal("İNGİLİZCE", Oku<Label>(form, "sonraki_ders").Text);
+            }
+            for (int i = 0; i < 50 && File.GetLastAccessTimeUtc(zil) == eski; i++)
+            {
+                System.Threading.Thread.Sleep(100);
+            }
+            Assert.NotEqual(eski, File.GetLastAccessTimeUtc(zil));
         }
 
         [Fact]
