@@ -81,6 +81,7 @@ namespace DersBOT.Tests
             {
                 form.Show();
                 Oku<Button>(form, "butonbaslat").PerformClick();
+                // A lesson start, then a minute change: the countdown drops to 34.
                 Saat(form, DayOfWeek.Saturday, "8", "59");
                 Oku<Label>(form, "dakikalabel").Text = "0";
 
