@@ -38,6 +38,11 @@ namespace DersBOT
         /// true.
         /// </summary>
         bool altan = false;
+        /// <summary>
+        /// The hour, minute and second that timer2 last handed to uyarı, so that uyarı runs once in
+        /// each second, however often timer2 ticks in it, also while its message boxes are open.
+        /// </summary>
+        string sonuyarı = "";
 
         public Form1()
         {
@@ -259,8 +264,8 @@ namespace DersBOT
                 if (guncelsaat == "8" && gunceldakika == "50" && guncelsaniye == "0")
                 {
                     zil.Play();
-                    // MessageBox.Show is modal and blocks the UI thread until it is dismissed, so
-                    // the clock and the other timers stop updating while it is open.
+                    // MessageBox.Show is modal but goes on handling messages, so the clock and the
+                    // timers keep ticking while it is open; timer2_Tick runs uyarı once a second.
                     MessageBox.Show("Dersin başlayacak.", "DERS VAKTİ");
                     MessageBox.Show("Başlayacak ders: SINIF ÖĞRETMENİ DERSİ", "DERS ADI");
                     // sonraki_ders holds the lesson that follows the current one, set when each
@@ -973,12 +978,13 @@ namespace DersBOT
 
         /// <summary>
         /// Shares the default interval with timer1, so the exact second-"0" match in uyarı is hit
-        /// on at least one tick in that second.
+        /// on at least one tick in that second; sonuyarı lets only the first of them run uyarı.
         /// </summary>
         private void timer2_Tick(object sender, EventArgs e)
         {
-            if (uyarıkontrol)
+            if (uyarıkontrol && sonuyarı != guncelsaat + ":" + gunceldakika + ":" + guncelsaniye)
             {
+                sonuyarı = guncelsaat + ":" + gunceldakika + ":" + guncelsaniye;
                 uyarı();
             }
         }

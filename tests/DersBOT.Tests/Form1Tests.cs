@@ -31,7 +31,7 @@ namespace DersBOT.Tests
             metot.Invoke(form, metot.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
         }
 
-        // Sets the clock as guncelle() does (fields, then the minute label), then runs uyarı() as timer2 does.
+        // Sets the clock as guncelle() does (fields, then the minute label), then lets a started timer2 tick.
         static void Saat(Form1 form, DayOfWeek gun, string saat, string dakika)
         {
             Alan("gun").SetValue(form, gun);
@@ -39,7 +39,8 @@ namespace DersBOT.Tests
             Alan("gunceldakika").SetValue(form, dakika);
             Alan("guncelsaniye").SetValue(form, "0");
             Oku<Label>(form, "dakikalabel").Text = dakika;
-            Cagir(form, "uyarı");
+            Alan("uyarıkontrol").SetValue(form, true);
+            Cagir(form, "timer2_Tick");
         }
 
         [Fact]
@@ -119,11 +120,13 @@ namespace DersBOT.Tests
                 };
                 kapatici.Start();
 
-                Saat(form, DayOfWeek.Saturday, "8", "59");
+                Saat(form, DayOfWeek.Saturday, "8", "50");
                 Assert.Empty(basliklar);
                 Assert.Equal("-", Oku<Label>(form, "sonraki_ders").Text);
 
                 Saat(form, DayOfWeek.Monday, "8", "59");
+                // timer2 ticks on within second 0, after the boxes are closed: they open only once.
+                Cagir(form, "timer2_Tick");
                 Assert.Equal(new[] { "DERS VAKTİ", "DERS ADI" }, basliklar);
                 Assert.Equal("İNGİLİZCE", Oku<Label>(form, "sonraki_ders").Text);
             }
