@@ -498,8 +498,8 @@ namespace DersBOT
                 {
                     zil.Play();
                     MessageBox.Show("Dersin başladı.", "DERS VAKTİ");
-                    MessageBox.Show("Başlayan ders: SATRANÇ", "DERS ADI");
-                    sonraki_ders.Text = "SINIF ÖĞRETMENİ DERSİ";
+                    MessageBox.Show("Başlayan ders: SINIF ÖĞRETMENİ DERSİ", "DERS ADI");
+                    sonraki_ders.Text = "İNGİLİZCE";
                 }
                 if (guncelsaat == "16" && gunceldakika == "0" && guncelsaniye == "0")
                 {
@@ -627,8 +627,8 @@ namespace DersBOT
                 {
                     zil.Play();
                     MessageBox.Show("Dersin başladı.", "DERS VAKTİ");
-                    MessageBox.Show("Başlayan ders: SATRANÇ", "DERS ADI");
-                    sonraki_ders.Text = "SINIF ÖĞRETMENİ DERSİ";
+                    MessageBox.Show("Başlayan ders: SINIF ÖĞRETMENİ DERSİ", "DERS ADI");
+                    sonraki_ders.Text = "İNGİLİZCE";
                 }
                 if (guncelsaat == "16" && gunceldakika == "0" && guncelsaniye == "0")
                 {
