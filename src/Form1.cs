@@ -1003,10 +1003,10 @@ namespace DersBOT
         /// </summary>
         private void dakikalabel_TextChanged(object sender, EventArgs e)
         {
-            if (timer3.Enabled == true && altan == true)
+            if (timer3.Enabled == true && altan == true && dersgg > 0)
             {
-                // The value is not clamped at zero; it is reset to 35 only by a break or end entry
-                // in uyarı or by the stop button.
+                // The value stops at zero, as the 36-minute first lesson reaches 9:35 before its
+                // break entry in uyarı resets it to 35.
                 dersgg--;
             }
         }
