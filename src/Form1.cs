@@ -97,9 +97,9 @@ namespace DersBOT
             }
             // The minute label's text changes only when the minute value changes, so the countdown
             // handler runs once per minute rather than once per tick.
-            saatlabel.Text = guncelsaat.ToString();
-            dakikalabel.Text = gunceldakika.ToString();
-            saniyelabel.Text = guncelsaniye.ToString();
+            saatlabel.Text = guncelsaat;
+            dakikalabel.Text = gunceldakika;
+            saniyelabel.Text = guncelsaniye;
         }
 
         /// <summary>
