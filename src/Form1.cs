@@ -982,9 +982,10 @@ namespace DersBOT
         /// </summary>
         private void timer2_Tick(object sender, EventArgs e)
         {
-            if (uyarıkontrol && sonuyarı != guncelsaat + ":" + gunceldakika + ":" + guncelsaniye)
+            string simdi = guncelsaat + ":" + gunceldakika + ":" + guncelsaniye;
+            if (uyarıkontrol && sonuyarı != simdi)
             {
-                sonuyarı = guncelsaat + ":" + gunceldakika + ":" + guncelsaniye;
+                sonuyarı = simdi;
                 uyarı();
             }
         }
